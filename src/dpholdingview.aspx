@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPages/MenuMasterPage.Master" AutoEventWireup="true" CodeFile="dpholdingview.aspx.cs" Inherits="DPGateway_DPHoldingView" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPages/MenuMasterPage.Master" AutoEventWireup="true" CodeBehind="dpholdingview.aspx.cs" Inherits="DPGateway_DPHoldingView" %>
 
 <%@ Register Src="~/UserControls/ScripSearchUC.ascx" TagName="ScripSearchUC" TagPrefix="uc4" %>
 
@@ -48,6 +48,12 @@
                     <table id="DPHolding" cellspacing="1" cellpadding="1" width="850" border="0">
                         <tr>
                             <td colspan="10">&nbsp;
+                            </td>
+                        </tr>
+                        <tr>
+                            <td colspan="10">
+                                <ftb:FTWebLabel ID="lblHeaderMsg" runat="server" CssClass="txtBold"></ftb:FTWebLabel>
+                                <ftb:FTWebLabel ID="lblMsg" runat="server" CssClass="txtBoldRed"></ftb:FTWebLabel>
                             </td>
                         </tr>
                         <tr id="trTotalValue" style="display:none" runat="server">
@@ -192,7 +198,21 @@
                                         </td>
                                     </tr>
                                     <tr>
-                                        <td>&nbsp;
+                                        <td>
+                                            <ftb:FTWebButton ID="btnExport" runat="server" Text="Export" CssClass="btnBig" OnClick="btnExport_Click" />
+                                            <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" AllowPaging="True" PageSize="5"
+                                                AllowSorting="True" OnPageIndexChanging="GridView1_PageIndexChanging" OnSorting="GridView1_Sorting">
+                                                <Columns>
+                                                    <asp:BoundField DataField="SerialID" HeaderText="Sr. No." />
+                                                    <asp:BoundField DataField="DPIdentification" HeaderText="DP Id" SortExpression="DPIdentification" />
+                                                    <asp:BoundField DataField="BeneficiaryAccountNo" HeaderText="Beneficiary Account" SortExpression="BeneficiaryAccountNo" />
+                                                    <asp:BoundField DataField="ClientId" HeaderText="Client Id" SortExpression="ClientId" />
+                                                    <asp:BoundField DataField="HoldingQty" HeaderText="Quantity" SortExpression="HoldingQty" />
+                                                    <asp:BoundField DataField="BenValueDate" HeaderText="Value Date" SortExpression="BenValueDate" />
+                                                    <asp:BoundField DataField="ClientName" HeaderText="Client Name" SortExpression="ClientName" />
+                                                    <asp:BoundField DataField="ISIN" HeaderText="ISIN" SortExpression="ISIN" />
+                                                </Columns>
+                                            </asp:GridView>
                                         </td>
                                     </tr>
                                     <tr>

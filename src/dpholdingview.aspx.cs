@@ -30,6 +30,9 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
     protected global::FTWebControl.FTWebLiteral excel;
     protected global::System.Web.UI.WebControls.ImageButton imgbtnExcel;
     protected global::System.Web.UI.WebControls.ImageButton btnJALNERENExcel;
+    protected global::FTWebControl.FTWebLabel lblHeaderMsg;
+    protected global::FTWebControl.FTWebLabel lblMsg;
+    protected global::FTWebControl.FTWebLabel lblTotalValue;
 
     #endregion
 
@@ -64,6 +67,9 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
         {
             if (!Page.IsPostBack)
             {
+                ViewState["sort_order"] = string.Empty;
+                ViewState["order_by"] = string.Empty;
+                ViewState["export"] = "1";
                 if (Session["AuthorisedPerson"] == null && Session["ClientBOSequenceID"] == null)
                 {
                     strClientId = Session["ClientId"].ToString();
@@ -105,6 +111,7 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
     protected void btnSearch_Click(object sender, EventArgs e)
     {
         lblScripName.Text = ScripSearchUC.ScripName;
+        LoadGrid();
     }
     protected void btnELRANIXHold_Click(object sender, EventArgs e)
     {
@@ -169,12 +176,12 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
         string strScripHoldingQty;
         int RetVal;
         string otpData = null;
-        foreach (GridViewRow drow in grdHoldingValue.Rows)
+        foreach (GridViewRow drow in grdScripHoldings.Rows)
         {
             DataSet dsMargin;
             dsMargin = (DataSet)Session["dsMargin"];
             strScripIsin = (((Label)(drow.FindControl("lblISIN"))).Visible == true ? ((Label)(drow.FindControl("lblISIN"))).Text : (((TextBox)(drow.FindControl("txtISIN"))).Text));
-            strScripHoldingQty = (((HtmlInputText)(drow.FindControl("txtQty"))).Value.Trim());
+            strScripHoldingQty = (((Label)(drow.FindControl("lblQty"))).Text.Trim());
             if (((CheckBox)(drow.FindControl("chkselect"))).Checked == true)
             {
                 if (otpData == null)
@@ -210,6 +217,48 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
         Session["dsRepo"] = dsHC;
         SelectCM_DPHolding();
         VisibleSetting();
+    }
+    protected void grdHoldingValue_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        grdHoldingValue.PageIndex = e.NewPageIndex;
+        SelectCM_DPHolding();
+    }
+    protected void grdScripHoldings_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        grdScripHoldings.PageIndex = e.NewPageIndex;
+        SelectCM();
+    }
+    #endregion
+
+    #region Display
+
+    /// <summary>
+    /// Shows the total value row, which the markup hides until holdings are loaded.
+    /// </summary>
+    protected virtual void VisibleSetting()
+    {
+        trTotalValue.Style.Remove("display");
+    }
+
+    /// <summary>
+    /// Binds the DP holdings of Session["dsRepo"] with their total value, then the CM scrips.
+    /// </summary>
+    protected virtual void SelectCM_DPHolding()
+    {
+        DataTable dtHoldings = ((DataSet)Session["dsRepo"]).Tables[0];
+        grdHoldingValue.DataSource = dtHoldings;
+        grdHoldingValue.DataBind();
+        lblTotalValue.Text = string.Format("{0:0.00}", dtHoldings.Compute("SUM(nStockValue)", ""));
+        SelectCM();
+    }
+
+    /// <summary>
+    /// Binds the CM obligation scrips of Session["dsRepo"].
+    /// </summary>
+    protected virtual void SelectCM()
+    {
+        grdScripHoldings.DataSource = ((DataSet)Session["dsRepo"]).Tables[1];
+        grdScripHoldings.DataBind();
     }
     #endregion
     protected void imgbtnExcel_Click(Object Sender, ImageClickEventArgs e)
