@@ -24,16 +24,12 @@ partial class DPGateway_DPHoldingView : System.Web.UI.Page
     dataLayer dl = new dataLayer();
     DPbl dp = new DPbl();
     static bool ExportFlag;
+    protected global::System.Web.UI.WebControls.GridView GridView1;
 
-    protected void Page_Load(object sender, EventArgs e)
+    protected void btnExport_Click(object sender, EventArgs e)
     {
-        if (!IsPostBack)
-        {
-            ViewState["sort_order"] = string.Empty;
-            ViewState["order_by"] = string.Empty;
-            ViewState["export"] = "1";
-            LoadGrid();
-        }
+        ViewState["export"] = "0";
+        LoadGrid();
     }
 
     private void LoadGrid()
@@ -41,7 +37,7 @@ partial class DPGateway_DPHoldingView : System.Web.UI.Page
         string msg = string.Empty;
         try
         {
-            string searchScrip = ScripSearchUC.ScripCode;
+            string searchScrip = ScripSearchUC.ISIN;
             if (searchScrip == "")
             {
                 Message.DisplayMessage("Please enter scrip name", "Warning");
@@ -64,6 +60,7 @@ partial class DPGateway_DPHoldingView : System.Web.UI.Page
 
             dl.OpenDatabaseConnection();
             DataTable dt = dl._GetDataTableByQuery(sql);
+            ViewState[ResourceKeys.SqlQuery] = sql;
             DataColumn dc = new DataColumn();
             dc.ColumnName = "SerialID";
             dt.Columns.Add(dc);
@@ -97,12 +94,14 @@ partial class DPGateway_DPHoldingView : System.Web.UI.Page
             if (Page.Response.Buffer || Page.Response.BufferOutput)
             {
                 this.ExportList_gv(writer);
+                ExportFlag = false;
                 return;
             }
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 HtmlTextWriter writer2 = new HtmlTextWriter(new StreamWriter(memoryStream));
                 this.ExportList_gv(writer2);
+                ExportFlag = false;
                 byte[] bytes = memoryStream.GetBuffer();
                 memoryStream.Close();
                 Response.Clear();
@@ -120,6 +119,13 @@ partial class DPGateway_DPHoldingView : System.Web.UI.Page
             ExportFlag = false;
             return;
         }
+    }
+
+    // The export renders GridView1 alone, outside the page's form.
+    public override void VerifyRenderingInServerForm(Control control)
+    {
+        if (!ExportFlag)
+            base.VerifyRenderingInServerForm(control);
     }
 
     public void ExportList_gv(HtmlTextWriter writer)
