@@ -13,15 +13,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebCheckBox __BuildControl__control48() {
             FTWebControl.FTWebCheckBox @__ctrl;
-            // When a WebObjectActivator is registered, that provider supplies the control, which
-            // lets dependency injection supply it. Without one, the control is created directly.
-            System.IServiceProvider serviceProvider = HttpRuntime.WebObjectActivator;
-          if (serviceProvider != null) {
-              @__ctrl = (FTWebControl.FTWebCheckBox)HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebCheckBox));
-          }
-          else {
-              @__ctrl = new FTWebControl.FTWebCheckBox();
-          }
+            // Mono's System.Web has no WebObjectActivator, so the control is created directly.
+            @__ctrl = new FTWebControl.FTWebCheckBox();
 
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -112,13 +105,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebCheckBox __BuildControl__control55() {
             FTWebControl.FTWebCheckBox @__ctrl;
-            System.IServiceProvider serviceProvider = HttpRuntime.WebObjectActivator;
-          if (serviceProvider != null) {
-              @__ctrl = (FTWebControl.FTWebCheckBox)HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebCheckBox));
-          }
-          else {
-              @__ctrl = new FTWebControl.FTWebCheckBox();
-          }
+            @__ctrl = new FTWebControl.FTWebCheckBox();
 
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -180,13 +167,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebCheckBox __BuildControl__control59() {
             FTWebControl.FTWebCheckBox @__ctrl;
-            System.IServiceProvider serviceProvider = HttpRuntime.WebObjectActivator;
-          if (serviceProvider != null) {
-              @__ctrl = (FTWebControl.FTWebCheckBox)HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebCheckBox));
-          }
-          else {
-              @__ctrl = new FTWebControl.FTWebCheckBox();
-          }
+            @__ctrl = new FTWebControl.FTWebCheckBox();
 
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -268,13 +249,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control66() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.IServiceProvider serviceProvider = HttpRuntime.WebObjectActivator;
-          if (serviceProvider != null) {
-              @__ctrl = (System.Web.UI.WebControls.TextBox)HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.TextBox));
-          }
-          else {
-              @__ctrl = new System.Web.UI.WebControls.TextBox();
-          }
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
 
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -486,13 +461,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControl__control90() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
-            System.IServiceProvider serviceProvider = HttpRuntime.WebObjectActivator;
-          if (serviceProvider != null) {
-              @__ctrl = (System.Web.UI.WebControls.DropDownList)HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.DropDownList));
-          }
-          else {
-              @__ctrl = new System.Web.UI.WebControls.DropDownList();
-          }
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
 
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -602,13 +571,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.GridView __BuildControlgvHoldingView() {
             System.Web.UI.WebControls.GridView @__ctrl;
-            System.IServiceProvider serviceProvider = HttpRuntime.WebObjectActivator;
-          if (serviceProvider != null) {
-              @__ctrl = (System.Web.UI.WebControls.GridView)HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.GridView));
-          }
-          else {
-              @__ctrl = new System.Web.UI.WebControls.GridView();
-          }
+            @__ctrl = new System.Web.UI.WebControls.GridView();
 
         // The field is assigned before any property is set, so page code that reads gvHoldingView
         // sees this same instance even while the rest of this method is still configuring it.

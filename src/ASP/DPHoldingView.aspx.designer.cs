@@ -423,7 +423,7 @@ namespace ASP {
             ctrl.TabIndex = 3;
             ctrl.OnClientClick = "javascript:return Submit();";
             ctrl.CssClass = "btnBig";
-            ctrl.Click += new global::System.EventHandler(btnViewHoldings_Click);
+            ctrl.Click += new global::System.EventHandler(btnJALNERENGetData_OnClick);
             return ctrl;
         }
         

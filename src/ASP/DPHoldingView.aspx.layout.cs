@@ -4,7 +4,6 @@ using FTWebControl;
 
 namespace ASP
 {
-    [System.Runtime.CompilerServices.CompilerGlobalScope]
     public partial class dpgateway_dpholdingview_aspx : global::DPGateway_DPHoldingView, System.Web.IHttpHandler
     {
         private static bool __initialized;
@@ -19,7 +18,9 @@ namespace ASP
             // requests may both run the block, which only repeats identical work.
             if (!__initialized)
             {
-                __stringResource = this.ReadStringResource();
+                // Mono's ReadStringResource() throws for an assembly without the ASP.NET string
+                // resource, and this page writes its literals directly, so there is none to read.
+                __stringResource = null;
                 string[] dependencies = new string[]
                 {
                     "~/DPGateway/DPHoldingView.aspx",

@@ -1049,14 +1049,8 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private GridView __BuildControlgvSIBHoldingView() {
             GridView @__ctrl;
-            // When a WebObjectActivator is registered, the control comes from it. Otherwise a
-            // plain instance is constructed, so both paths must give a usable GridView.
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((GridView)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(GridView))));
-            }
-            else {
-                @__ctrl = new GridView();
-            }
+            // Mono's System.Web has no WebObjectActivator, so a plain instance is constructed.
+            @__ctrl = new GridView();
             
             #line 30 "DPHoldingView.aspx"
             this.gvSIBHoldingView = @__ctrl;
@@ -1166,12 +1160,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLabel __BuildControllblDPErrMsg() {
             FTWebControl.FTWebLabel @__ctrl;
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
-            }
-            else {
-                @__ctrl = new FTWebControl.FTWebLabel();
-            }
+            @__ctrl = new FTWebControl.FTWebLabel();
             
             #line 112 "DPHoldingView.aspx"
             // The field is assigned before the properties are set, so the page member and the
@@ -1238,12 +1227,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputRadioButton __BuildControlrbHoldRequest() {
             System.Web.UI.HtmlControls.HtmlInputRadioButton @__ctrl;
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputRadioButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputRadioButton))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputRadioButton();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputRadioButton();
             
             #line 119 "DPHoldingView.aspx"
             this.rbHoldRequest = @__ctrl;
@@ -1304,12 +1288,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputRadioButton __BuildControlrbReleaseRequest() {
             System.Web.UI.HtmlControls.HtmlInputRadioButton @__ctrl;
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputRadioButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputRadioButton))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputRadioButton();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputRadioButton();
             
             #line 122 "DPHoldingView.aspx"
             this.rbReleaseRequest = @__ctrl;
