@@ -14,7 +14,7 @@ namespace ASP
     /// </summary>
     public partial class dpgateway_dpholdingview_aspx
     {
-        /// <summary>Both grids and the hold/release choice stay hidden until holdings are viewed.</summary>
+        /// <summary>Both grids stay hidden until holdings are viewed.</summary>
         protected override void VisibleSetting()
         {
             gvHoldingView.Visible = false;
