@@ -23,7 +23,7 @@ partial class DPGateway_DPHoldingView : System.Web.UI.Page
 {
     dataLayer dl = new dataLayer();
     DPbl dp = new DPbl();
-    static bool ExportFlag;
+    bool ExportFlag;
     protected global::System.Web.UI.WebControls.GridView GridView1;
 
     protected void btnExport_Click(object sender, EventArgs e)
@@ -94,15 +94,14 @@ partial class DPGateway_DPHoldingView : System.Web.UI.Page
             if (Page.Response.Buffer || Page.Response.BufferOutput)
             {
                 this.ExportList_gv(writer);
-                ExportFlag = false;
                 return;
             }
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 HtmlTextWriter writer2 = new HtmlTextWriter(new StreamWriter(memoryStream));
                 this.ExportList_gv(writer2);
-                ExportFlag = false;
-                byte[] bytes = memoryStream.GetBuffer();
+                writer2.Flush();
+                byte[] bytes = memoryStream.ToArray();
                 memoryStream.Close();
                 Response.Clear();
                 Response.ContentType = "application/vnd.ms-excel";

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace DPHolding.Tests;
@@ -61,6 +62,20 @@ public class LookupTests
         Assert.DoesNotContain("DP Holding Details", b.Html);
         b.Get("/dpholdingview.aspx");
         Assert.Contains("DP Holding Details", b.Html);
+
+        // Each user's pages stay whole, and each export the grid alone, while other users export.
+        Parallel.ForEach(new[] { "C001", "C002", "C001", "C002" }, user =>
+        {
+            var u = Browser.SignIn(user);
+            for (int i = 0; i < 10; i++)
+            {
+                u.Get("/dpholdingview.aspx");
+                u.PostBack("btnSearch", ("txtScrip", "RELIANCE INDUSTRIES LTD"));
+                Assert.Contains("DP Holding Details", u.Html);
+                u.PostBack("btnExport");
+                Assert.DoesNotContain("DP Holding Details", u.Html);
+            }
+        });
     }
 
     [Fact]
