@@ -104,6 +104,8 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
                 }
                 catch (Exception objException)
                 {
+                    lblHeaderMsg.Text = "Error occur while processing your request";
+                    lblMsg.Text = objException.Message;
                 }
             }
         }
@@ -176,6 +178,7 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
         string strScripHoldingQty;
         int RetVal;
         string otpData = null;
+        string strErrors = "";
         foreach (GridViewRow drow in grdScripHoldings.Rows)
         {
             DataSet dsMargin;
@@ -195,13 +198,17 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
                     // Holding Submitted Successfully 
                     if (RetVal >= 0)
                     {
-                        lblHeaderMsg.Text = "Submitted Successfully";
-                        lblMsg.Text = "";
+                        if (strErrors == "")
+                        {
+                            lblHeaderMsg.Text = "Submitted Successfully";
+                            lblMsg.Text = "";
+                        }
                     }
                     else
                     {
+                        strErrors += strScripIsin + ": " + objDPHolding.ReturnMsg + " ";
                         lblHeaderMsg.Text = "[Holding Submission Error]";
-                        lblMsg.Text = objDPHolding.ReturnMsg;
+                        lblMsg.Text = strErrors;
                     }
                 }
                 else

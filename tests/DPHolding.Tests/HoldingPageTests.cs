@@ -100,11 +100,18 @@ public class HoldingPageTests
         var b = Browser.SignIn("C001");
         b.Get(Page);
         int[] before = FreeAndBlocked(b, "INE238A01034");
-        string cm = CmScrips(b);
-        string box = System.Text.RegularExpressions.Regex.Match(cm.Substring(cm.IndexOf("INE238A01034")), "name=\"([^\"]*chkselect)\"").Groups[1].Value;
-        b.PostBack("btnSubmit", (box, "on"), ("txtOPT", b.Otp));
+        string Box(string isin) => System.Text.RegularExpressions.Regex.Match(CmScrips(b).Substring(CmScrips(b).IndexOf(isin)), "name=\"([^\"]*chkselect)\"").Groups[1].Value;
+        b.PostBack("btnSubmit", (Box("INE238A01034"), "on"), ("txtOPT", b.Otp));
         Assert.Contains("Submitted Successfully", b.Html);
         Assert.Equal(new[] { before[0] - 5, before[1] + 5 }, FreeAndBlocked(b, "INE238A01034"));
+
+        // A failing row is reported though a later row is held.
+        int[] later = FreeAndBlocked(b, "INE397D01024");
+        b.PostBack("btnELRANIXHold", ("txtScrip", "AXIS BANK LTD"), ("txtQty", FreeAndBlocked(b, "INE238A01034")[0].ToString()), ("txtOPT", b.Otp));
+        b.PostBack("btnSubmit", (Box("INE238A01034"), "on"), (Box("INE397D01024"), "on"), ("txtOPT", b.Otp));
+        Assert.Contains("[Holding Submission Error]", b.Html);
+        Assert.Contains("INE238A01034: Quantity exceeds the free DP balance.", b.Html);
+        Assert.Equal(new[] { later[0] - 6, later[1] + 6 }, FreeAndBlocked(b, "INE397D01024"));
     }
 
     [Fact]
