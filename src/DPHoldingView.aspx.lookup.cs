@@ -34,7 +34,6 @@ partial class DPGateway_DPHoldingView : System.Web.UI.Page
 
     private void LoadGrid()
     {
-        string msg = string.Empty;
         try
         {
             string searchScrip = ScripSearchUC.ISIN;

@@ -130,7 +130,7 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
         }
         DPHolding objDPHolding = new DPHolding();
         string strScripIsin = ScripSearchUC.ISIN;
-        string strScripHoldingQty = txtQty.Value.Trim(); ;
+        string strScripHoldingQty = txtQty.Value.Trim();
         ApplicationOTP objDPOTP = new ApplicationOTP();
         string otpData = objDPOTP.validateOPT(Session["UserID"].ToString(), txtOPT.Value.Trim());
         if (otpData == "VALID")
@@ -181,8 +181,6 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
         string strErrors = "";
         foreach (GridViewRow drow in grdScripHoldings.Rows)
         {
-            DataSet dsMargin;
-            dsMargin = (DataSet)Session["dsMargin"];
             strScripIsin = (((Label)(drow.FindControl("lblISIN"))).Visible == true ? ((Label)(drow.FindControl("lblISIN"))).Text : (((TextBox)(drow.FindControl("txtISIN"))).Text));
             strScripHoldingQty = (((Label)(drow.FindControl("lblQty"))).Text.Trim());
             if (((CheckBox)(drow.FindControl("chkselect"))).Checked == true)
@@ -278,7 +276,7 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
                     string strHeaderText = "";
                     DataSet dsExcel;
                     dsExcel = (DataSet)Session["dsRepo"];
-                    strHeaderText = "<p>" + "<b>" + "As on " + ((System.DateTime)System.DateTime.Now) + "</b>" + "</p>";
+                    strHeaderText = "<p>" + "<b>" + "As on " + System.DateTime.Now + "</b>" + "</p>";
                     ExcelWriter.writeHTMLExcelFile(strFileTitle, strHeaderText, dsExcel.Tables[0]);
                     break;
                 }
@@ -299,7 +297,7 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
                     string strHeaderText = "";
                     DataSet dsExcel;
                     dsExcel = (DataSet)Session["dsRepo"];
-                    strHeaderText = "<p>" + "<b>" + "As on " + ((System.DateTime)System.DateTime.Now) + "</b>" + "</p>";
+                    strHeaderText = "<p>" + "<b>" + "As on " + System.DateTime.Now + "</b>" + "</p>";
                     ExcelWriter.writeHTMLExcelFile(strFileTitle, strHeaderText, dsExcel.Tables[0]);
                     break;
                 }
