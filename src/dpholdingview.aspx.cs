@@ -132,7 +132,7 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
         string strScripIsin = ScripSearchUC.ISIN;
         string strScripHoldingQty = txtQty.Value.Trim();
         ApplicationOTP objDPOTP = new ApplicationOTP();
-        string otpData = objDPOTP.validateOPT(Session["UserID"].ToString(), txtOPT.Value.Trim());
+        string otpData = objDPOTP.validateOTP(Session["UserID"].ToString(), txtOPT.Value.Trim());
         if (otpData == "VALID")
         {
             int RetVal = objDPHolding.InsertELRANIXScripIsToHoldings(strClientId, strScripIsin, strScripHoldingQty, Session["UserID"].ToString(), Session["BranchID"].ToString(), Session["RoleName"].ToString());
@@ -188,7 +188,7 @@ public partial class DPGateway_DPHoldingView : System.Web.UI.Page
                 if (otpData == null)
                 {
                     ApplicationOTP objDPOTP = new ApplicationOTP();
-                    otpData = objDPOTP.validateOPT(Session["UserID"].ToString(), txtOPT.Value.Trim());
+                    otpData = objDPOTP.validateOTP(Session["UserID"].ToString(), txtOPT.Value.Trim());
                 }
                 if (otpData == "VALID")
                 {

@@ -147,7 +147,7 @@ namespace ASP
                 lblDPErrMsg.Text = "Please select at least one scrip.";
                 return;
             }
-            string otpData = new ApplicationOTP().validateOPT(Session["UserID"].ToString(), txtOtp.Value.Trim());
+            string otpData = new ApplicationOTP().validateOTP(Session["UserID"].ToString(), txtOtp.Value.Trim());
             if (otpData != "VALID")
             {
                 lblDPErrMsg.Text = "Unable to submit Request: " + otpData;

@@ -7,7 +7,7 @@ namespace IxdaLix.FrameWork.Security
     public class ApplicationOTP
     {
         /// <returns>"VALID", or the reason the password is refused.</returns>
-        public string validateOPT(string userId, string otp)
+        public string validateOTP(string userId, string otp)
         {
             DataTable dt = new dataLayer()._GetDataTableByQuery("SELECT OTP FROM dbo.UserOTP WHERE UserID = @p0", userId);
             if (dt.Rows.Count == 0)
